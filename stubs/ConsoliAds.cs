@@ -7,22 +7,13 @@ public class ConsoliAds
 
     public bool hideAds;
 
-    public ConsoliAds()
-    {
-        Instance = this;
-    }
+    public ConsoliAds() => Instance = this;
 
-    public void ShowInterstitial(int sequenceID)
-    {
-        if (!hideAds) Console.WriteLine("ShowInterstitial " + sequenceID);
-    }
+    public void ShowInterstitial(int sequenceID) { if (!hideAds) Console.WriteLine("ShowInterstitial " + sequenceID); }
 
     public void ShowRewardedVideo(int sequenceID) => Console.WriteLine("ShowRewardedVideo " + sequenceID);
 
-    public void ShowBanner(int sequenceID)
-    {
-        if (!hideAds) Console.WriteLine("ShowBanner " + sequenceID);
-    }
+    public void ShowBanner(int sequenceID) { if (!hideAds) Console.WriteLine("ShowBanner " + sequenceID); }
 
     public void HideBanner() => Console.WriteLine("HideBanner");
 }
