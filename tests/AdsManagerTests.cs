@@ -62,8 +62,8 @@ public class AdsManagerTests
             VALVOBEX_AdsManager.ShowBanner(1, "Menu");
             VALVOBEX_AdsManager.HideBanner();
             VALVOBEX_AdsManager.RemoveAdvertisements();
-        });
-        Assert.Equal("Warning: Consoli Ads Instance Not Found !", output.Split('\n')[1]);
-        Assert.Equal(4, output.Split("Warning: Mediation Instance Not Found !\n").Length - 1);
+        }).Split('\n');
+        Assert.Equal("Warning: Consoli Ads Instance Not Found !", output[1]);
+        Assert.Equal(4, Array.FindAll(output, line => line == "Warning: Mediation Instance Not Found !").Length);
     }
 }
